@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace CyveTor.Client.Win.Migrator.Commands.Migrate.Source.ActiveTag
+{
+  public class SourceLastTimerDurations
+  {
+    public List<SourceLastDurationKeyValuePair> LastTimerDurationList { get; set; }
+  }
+}

@@ -1,0 +1,9 @@
+namespace CyveTor.Client.Win.Migrator.Commands.Migrate.Source.Server
+{
+    public enum ApproveServerTagsType
+    {
+        None,
+        Warn,
+        Strict,
+    }
+}
