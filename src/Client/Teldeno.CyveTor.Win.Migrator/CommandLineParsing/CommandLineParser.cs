@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using StringComparison = System.StringComparison;
 
 namespace CyveTor.Client.Win.Migrator.CommandLineParsing
 {
